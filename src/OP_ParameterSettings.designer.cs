@@ -704,4 +704,22 @@ public partial class OP_ParameterSettings : global::System.Web.UI.Page, global::
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.HtmlControls.HtmlInputText txt2ndassistant;
+    
+    /// <summary>
+    /// hdn2ndassistant control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hdn2ndassistant;
+    
+    /// <summary>
+    /// btnsave control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlInputSubmit btnsave;
 }
