@@ -30,8 +30,8 @@ public class Host : IDisposable
         using var client = new HttpClient();
         for (var waited = Stopwatch.StartNew(); ; Thread.Sleep(500))
         {
-            try { if (client.GetAsync(Page).Result.IsSuccessStatusCode) break; }
-            catch (AggregateException) when (waited.Elapsed < TimeSpan.FromSeconds(120)) { }
+            try { client.GetAsync(Page).Result.EnsureSuccessStatusCode(); break; }
+            catch (Exception) when (waited.Elapsed < TimeSpan.FromSeconds(120)) { }
         }
     }
 
